@@ -1,0 +1,4 @@
+using UnityEngine;
+
+public class Save_score : MonoBehaviour {
+}
