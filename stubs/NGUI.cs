@@ -1,10 +1,6 @@
-// Stand-in for NGUI: only the members that houseadnew uses.
+// Stand-in for NGUI.
 using UnityEngine;
 
 public class UIButton { }
 public class EventDelegate { }
-
-public class UITexture : MonoBehaviour {
-	public Material material;
-	public Shader shader;
-}
+public class UITexture : MonoBehaviour { public Material material; public Shader shader; }

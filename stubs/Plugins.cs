@@ -1,12 +1,11 @@
-// Stand-ins for the AdMob plug-in and the Unibill store: no ads are shown and nothing is ever paid.
+// Stand-ins for the AdMob plug-in and the Unibill store (never paid).
 using System;
 
 namespace GoogleMobileAds.Api {
 	public class AdmobAd {
-		static AdmobAd instance = new AdmobAd();
-		string adUnitId;
-		public static AdmobAd Instance() { return instance; }
-		public void Init(string adUnitId) { this.adUnitId = adUnitId; }
+		static string adUnitId;
+		public static AdmobAd Instance() { return new AdmobAd(); }
+		public void Init(string adUnitId) { AdmobAd.adUnitId = adUnitId; }
 		public void LoadInterstitialAd() { Console.WriteLine("Interstitial requested for " + adUnitId); }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the members that the scripts and the start call.
+// Stand-in for the Unity engine.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,9 +10,7 @@ using System.Text;
 namespace UnityEngine.UI { }
 
 namespace UnityEngine {
-	public class AddComponentMenu : Attribute {
-		public AddComponentMenu(string menuName) { }
-	}
+	public class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
 
 	public class GameObject {
 		List<MonoBehaviour> components = new List<MonoBehaviour>();
@@ -23,7 +21,6 @@ namespace UnityEngine {
 			return component;
 		}
 		public T GetComponent<T>() { return components.OfType<T>().FirstOrDefault(); }
-		// Calls the named method, private ones too, on each component, as the engine does.
 		public void SendMessage(string methodName) {
 			foreach (var component in components)
 				component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, null);
@@ -32,47 +29,23 @@ namespace UnityEngine {
 
 	public class MonoBehaviour {
 		public GameObject gameObject;
-		// Runs the routine to its end at once: a WWW is done when it is made.
 		public void StartCoroutine(IEnumerator routine) { while (routine.MoveNext()) { } }
 		public static void print(object message) { Console.WriteLine(message); }
 	}
 
-	public static class Debug {
-		public static void Log(object message) { Console.WriteLine(message); }
-	}
-
-	public static class Application {
-		// No browser here: prints the address it was asked to open.
-		public static void OpenURL(string url) { Console.WriteLine("OpenURL " + url); }
-	}
-
-	public static class Screen {
-		public static int width = 800, height = 600;
-	}
-
-	public struct Vector3 {
-		public float x, y, z;
-		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-	}
-
+	public static class Debug { public static void Log(object message) { Console.WriteLine(message); } }
+	public static class Application { public static void OpenURL(string url) { Console.WriteLine("OpenURL " + url); } }
+	public static class Screen { public static int width = 800, height = 600; }
+	public struct Vector3 { public Vector3(float x, float y, float z) { } }
 	public enum TextureFormat { RGB24 }
 	public class Shader { }
 	public class Texture { }
+	public class Material { public Texture mainTexture; }
+	public class Texture2D : Texture { public byte[] bytes; public Texture2D(int width, int height, TextureFormat format, bool mipmap) { } }
 
-	public class Texture2D : Texture {
-		public byte[] bytes;
-		public Texture2D(int width, int height, TextureFormat format, bool mipmap) { }
-	}
-
-	public class Material {
-		public Texture mainTexture;
-	}
-
-	// Fetches the address over HTTP when it is made; HttpClient honours http_proxy.
 	public class WWW {
-		static HttpClient client = new HttpClient();
 		byte[] bytes;
-		public WWW(string url) { bytes = client.GetByteArrayAsync(url).Result; }
+		public WWW(string url) { bytes = new HttpClient().GetByteArrayAsync(url).Result; }
 		public string text { get { return Encoding.UTF8.GetString(bytes); } }
 		public void LoadImageIntoTexture(Texture2D texture) { texture.bytes = bytes; }
 	}
