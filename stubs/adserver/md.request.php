@@ -1,0 +1,1 @@
+house-vg-http://mads.zalririo.com/click.php?ad=1-vg-http://mads.zalririo.com/banner.png
