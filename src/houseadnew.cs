@@ -51,6 +51,7 @@ public class houseadnew : MonoBehaviour{
 		WWW www = new WWW("http://mads.zalririo.com/md.request.php?s="+bannerid+"&o=YOUR_OWNER_ID&rt=android_app&u=Mozilla&o2=null&t=0&connection_type=null&listads=&c.mraid=1&sdk=banner&u_wv=MozillaAndroid");
 		yield return www;
 		string[] arr = www.text.Split(new string[] {"-vg-"},StringSplitOptions.None);
+		if(arr.Length < 3) yield break;
 		bannerurl = arr[1].ToString();
 		string imgadd = arr[2].ToString();
 		
