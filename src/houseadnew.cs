@@ -52,8 +52,8 @@ public class houseadnew : MonoBehaviour{
 		yield return www;
 		string[] arr = www.text.Split(new string[] {"-vg-"},StringSplitOptions.None);
 		if(arr.Length < 3) yield break;
-		bannerurl = arr[1].ToString();
-		string imgadd = arr[2].ToString();
+		bannerurl = arr[1];
+		string imgadd = arr[2];
 		
 		www = new WWW(imgadd);
 		
