@@ -64,10 +64,8 @@ public class houseadnew : MonoBehaviour{
 		
 		 MonoBehaviour.print("start "+ Screen.width);
 		
-		float ratioscale = 1F;
 	 	newObjectWidth = bwidth;
 		newObjectHeight = bheight;
-		Vector3 scale = new Vector3(Screen.width/800, Screen.height/600, 1);
 
 
 		 loadedinfo = true;

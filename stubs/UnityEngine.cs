@@ -35,8 +35,7 @@ namespace UnityEngine {
 
 	public static class Debug { public static void Log(object message) { Console.WriteLine(message); } }
 	public static class Application { public static void OpenURL(string url) { Console.WriteLine("OpenURL " + url); } }
-	public static class Screen { public static int width = 800, height = 600; }
-	public struct Vector3 { public Vector3(float x, float y, float z) { } }
+	public static class Screen { public static int width = 800; }
 	public enum TextureFormat { RGB24 }
 	public class Shader { }
 	public class Texture { }
